@@ -9,7 +9,7 @@ using System.Windows.Markup;
 namespace Infragistics.Windows.DataPresenter
 {
     /// <summary>
-    /// Shows the rows of DataSource, in the order and groups of its collection view.
+    /// Shows the rows of DataSource in its collection view's order, each group's rows together (no group headers).
     /// </summary>
     public class XamDataGrid : DataGrid
     {
